@@ -44,7 +44,7 @@ namespace ASP {
     using HtmlInputHidden = System.Web.UI.HtmlControls.HtmlInputHidden;
     
     
-    public class pharmacy_pendingrequest_aspx : Pharmacy_PendingRequest {
+    public class pharmacy_pendingrequest_aspx : Pharmacy_PendingRequest, System.Web.SessionState.IRequiresSessionState {
         
         private static bool __initialized;
         
@@ -496,7 +496,6 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control3));
             @__ctrl.ID = "UpdatePanel1";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("style", "margin-top: 0px; width: 100%; box-sizing: border-box;");
             return @__ctrl;
         }
         
@@ -1477,7 +1476,6 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control10));
             @__ctrl.ID = "UpdatePanel2";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("style", "box-sizing: border-box; padding: 0px; height: 77%; margin-top: 0px; margin: 4px;");
             this.__BuildControl__control90(@__ctrl.Triggers);
             return @__ctrl;
         }
