@@ -30,7 +30,7 @@ namespace Cylaza.Mediware.CAS.Core
         public bool ConvertToDate(string text, ref DateTime date, string format)
         {
             DateTime parsed;
-            if (DateTime.TryParseExact(text.Trim(), format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed))
+            if (DateTime.TryParseExact(text, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed))
             {
                 date = parsed;
                 return true;
