@@ -621,15 +621,15 @@ public class Pharmacy_PendingRequest : Page
                 }
                 else
                 {
-                    if ((_RequestNo.IndexOf(HoCodewithYear) > -1))
+                    if ((_RequestNo.StartsWith(HoCodewithYear)))
                     {
-                        _RequestNo = _RequestNo.Replace(HoCodewithYear, "");
+                        _RequestNo = _RequestNo.Substring(HoCodewithYear.Length);
                     }
                     else
                     {
-                        if (((_RequestNo.IndexOf(((string)(Session["HoCode"])))) > -1))
+                        if ((_RequestNo.StartsWith(((string)(Session["HoCode"])))))
                         {
-                            _RequestNo = _RequestNo.Replace(((string)(Session["HoCode"])), "");
+                            _RequestNo = _RequestNo.Substring(((string)(Session["HoCode"])).Length);
                         }
                     }
                     _RequestNo = _RequestNo.PadLeft(6, '0');
@@ -841,11 +841,11 @@ public class Pharmacy_PendingRequest : Page
                     pbl = new PatientBLL();                    
                     this.txtSearch.Text = pbl.PatientNumberConvert(this.txtSearch.Text.Trim());
                     this.RunScript(("$(\'#txtSearch\').text(\'" 
-                                    + (this.txtSearch.Text.Trim() + "\')")), true);
+                                    + (HttpUtility.JavaScriptStringEncode(this.txtSearch.Text.Trim()) + "\')")), true);
                     dt1 = dt.Clone();
                     System.Data.DataRow[] drr;
                     drr = dt.Select(("[PT_NO]=\'" 
-                                    + (this.txtSearch.Text + "\'")));
+                                    + (this.txtSearch.Text.Replace("\'", "\'\'") + "\'")));
                     int i;
                     for (i = 0 ; (i 
                                 <= (drr.Length - 1)) ; i = (i + 1))
@@ -909,6 +909,12 @@ public class Pharmacy_PendingRequest : Page
         catch (System.Exception Ex)
         {
             dt.Dispose();
+            CommonFun.AddToLogFile((("Method : " + MethodBase.GetCurrentMethod().Name) 
+                            + (" , Exception: " 
+                            + (Ex.Message + ("" 
+                            + (" Exception Path : " 
+                            + HttpContext.Current.Request.RawUrl))))), Ex, "", "");
+            CommonFun.RunScript(this, "ShowError(\'Error\',\'Something went wrong\');", false);
         }
 
     }

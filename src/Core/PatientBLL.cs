@@ -14,9 +14,9 @@ namespace Cylaza.Mediware.CAS.Core
             {
                 return _PatientNo;
             }
-            if (HoCode.Length > 0 && _PatientNo.IndexOf(HoCode) > -1)
+            if (HoCode.Length > 0 && _PatientNo.StartsWith(HoCode))
             {
-                _PatientNo = _PatientNo.Replace(HoCode, "");
+                _PatientNo = _PatientNo.Substring(HoCode.Length);
             }
             return HoCode + _PatientNo.PadLeft(6, '0');
         }

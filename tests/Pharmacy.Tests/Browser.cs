@@ -22,11 +22,11 @@ namespace Pharmacy.Tests
         public string Html { get; private set; } = "";
 
         // Signed in through the sign-in stand-in, on the Pending Requests page it opens.
-        public static Browser SignedIn(string userCode = "ADMIN", string outletCode = "OPPH")
+        public static Browser SignedIn(string userCode = "ADMIN", string outletCode = "OPPH", string hospitalCode = "KH")
         {
             var browser = new Browser();
             browser.Get("SignIn.aspx");
-            browser.Submit("SignIn.aspx", new Dictionary<string, string> { { "HoCode", "KH" }, { "PHCode", outletCode }, { "UserCode", userCode }, { "UserName", userCode }, { "SignIn", "Sign in" } });
+            browser.Submit("SignIn.aspx", new Dictionary<string, string> { { "HoCode", hospitalCode }, { "PHCode", outletCode }, { "UserCode", userCode }, { "UserName", userCode }, { "SignIn", "Sign in" } });
             browser.Get(browser.Response.Headers.Location.ToString());
             return browser;
         }

@@ -93,6 +93,11 @@ namespace Pharmacy.Tests
             Assert.Equal(new List<string> { "03" }, browser.Requests());
             browser.PostBack("btnSearch", "", "txtDocNo", "KH" + Browser.Year + "000004");
             Assert.Equal(new List<string> { "04" }, browser.Requests());
+
+            // A numeric hospital code inside the digits stays.
+            browser = Browser.SignedIn(hospitalCode: "12");
+            browser.PostBack("btnSearch", "", "txtDocNo", "5120");
+            Assert.Equal("12" + Browser.Year + "005120", browser.Value("txtDocNo"));
         }
 
         [Fact]
@@ -108,8 +113,21 @@ namespace Pharmacy.Tests
             browser.PostBack("btnSearch", "", "txtSearch", "KH000103");
             Assert.Equal(new List<string> { "03" }, browser.Requests());
 
+            // A quote reaches the page's script as text.
+            browser.PostBack("btnSearch", "", "txtSearch", "1'2");
+            Assert.Contains("$('#txtSearch').text('KH0001\\u00272')", browser.Html);
+
             browser.PostBack("btnSearch", "", "ddlSearch", "PatientName", "txtSearch", "Ra");
             Assert.Equal(new List<string> { "03" }, browser.Requests());
+
+            // A search that fails says so.
+            browser.PostBack("btnSearch", "", "txtSearch", "R*a");
+            Assert.Contains("ShowError('Error','Something went wrong');", browser.Html);
+
+            // A numeric hospital code inside the digits stays.
+            browser = Browser.SignedIn(hospitalCode: "12");
+            browser.PostBack("btnSearch", "", "txtSearch", "5120");
+            Assert.Equal("12005120", browser.Value("txtSearch"));
         }
 
         [Fact]
