@@ -664,12 +664,12 @@ public class Pharmacy_PendingRequest : Page
         GenFunction CommonFun;
         CommonFun = new GenFunction();
         string qrystr = "";
-        DateTime dtLastDate = default(DateTime);
+        DateTime dtFromDate = default(DateTime);
         bool chkStatus;
         string Billpaytype;
         Outletdt = new System.Data.DataTable();
-        System.DateTime Fromdatetime;
-        Fromdatetime = default(System.DateTime);
+        System.DateTime dtToDate;
+        dtToDate = default(System.DateTime);
         this.grdpharmacy.DataSource = null;
         this.grdpharmacy.DataBind();
         try
@@ -694,18 +694,18 @@ public class Pharmacy_PendingRequest : Page
                 this.txtSearch.Focus();
                 return;
             }
-            chkStatus = CommonFun.ConvertToDate(this.txtFDate.Text.ToString(), ref dtLastDate, "dd/MM/yyyy");
+            chkStatus = CommonFun.ConvertToDate(this.txtFDate.Text.ToString(), ref dtFromDate, "dd/MM/yyyy");
             if ((chkStatus == false))
             {
                 this.txtFDate.Text = "";
             }
-            chkStatus = CommonFun.ConvertToDate(this.txtTDate.Text.ToString(), ref Fromdatetime, "dd/MM/yyyy");
+            chkStatus = CommonFun.ConvertToDate(this.txtTDate.Text.ToString(), ref dtToDate, "dd/MM/yyyy");
             if (((chkStatus == false) 
                         && ((this.txtSearch.Text.Trim().Length == 0) 
                         && (this.txtDocNo.Value.Trim().Length == 0))))
             {
                 this.txtTDate.Text = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                Fromdatetime = DateTime.Today;
+                dtToDate = DateTime.Today;
             }
             else if ((chkStatus == false))
             {
@@ -713,29 +713,29 @@ public class Pharmacy_PendingRequest : Page
             }
             if ((((this.txtFDate.Text.Trim().Length > 0) 
                         && (this.txtTDate.Text.Trim().Length > 0)) 
-                        && (System.DateTime.Compare(dtLastDate, Fromdatetime) > 0)))
+                        && (System.DateTime.Compare(dtFromDate, dtToDate) > 0)))
             {
                 this.txtFDate.Text = this.txtTDate.Text;
-                dtLastDate = Fromdatetime;
+                dtFromDate = dtToDate;
             }
             if (((this.txtFDate.Text.ToString().Trim().Length > 0) 
                         && (this.txtTDate.Text.ToString().Trim().Length > 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE BETWEEN TO_DATE (\'" 
-                                + (dtLastDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + (" 00:00:00\',  \'dd/MM/yyyy hh24:mi:ss\')  And TO_DATE (\'" 
-                                + (Fromdatetime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')  ")))));
+                                + (dtFromDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + (" 00:00:00\',  \'dd/MM/yyyy hh24:mi:ss\')  And TO_DATE (\'" 
+                                + (dtToDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')  ")))));
             }
             if (((this.txtFDate.Text.ToString().Trim().Length > 0) 
                         && (this.txtTDate.Text.ToString().Trim().Length == 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE >= TO_DATE (\'" 
-                                + (dtLastDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 00:00:00',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
+                                + (dtFromDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 00:00:00',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
             }
             if (((this.txtFDate.Text.ToString().Trim().Length == 0) 
                         && (this.txtTDate.Text.ToString().Trim().Length > 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE <= TO_DATE (\'" 
-                                + (Fromdatetime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
+                                + (dtToDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
             }
             if (rbOp.Checked)
             {
