@@ -676,30 +676,30 @@ public class Pharmacy_PendingRequest : Page
         {
             HospitalSettings = Settings.GetHospitalSettings();
             Outletdt = pbLL.GetPharmacyByOuCode(Session["PHCode"].ToString());
-            qrystr = (qrystr + ("PATDRGREQMST.DRC_MHCODE  =\'" + ((string)(((Session["HoCode"] == null) ? System.Convert.ToString("") : System.Convert.ToString(Session["HoCode"])))) + "\'"));
+            qrystr = (qrystr + ("PATDRGREQMST.DRC_MHCODE  =\'" + System.Convert.ToString(Session["HoCode"]) + "\'"));
             if ((Outletdt.Rows.Count > 0))
             {
                 qrystr = (qrystr + (" and PATDRGREQMST.PH_CODE  =\'" 
-                                + (((Outletdt.Rows[0]["PH_CODE"] == null) ? System.Convert.ToString("") : System.Convert.ToString(Outletdt.Rows[0]["PH_CODE"])) + "\' ")));
+                                + (System.Convert.ToString(Outletdt.Rows[0]["PH_CODE"]) + "\' ")));
             }
-            if (((((this.txtFDate.Text.ToString().Trim().Length == 0) 
-                        && (this.txtTDate.Text.ToString().Trim().Length == 0)) 
+            if (((((this.txtFDate.Text.Trim().Length == 0) 
+                        && (this.txtTDate.Text.Trim().Length == 0)) 
                         && (this.txtSearch.Text.Trim().Replace("\'", "").Trim().Length == 0)) 
                         && (this.txtDocNo.Value.Trim().Replace("\'", "").Trim().Length == 0)))
             {
-                this.grdpharmacy.DataSource = ((object)(new System.Data.DataTable()));
+                this.grdpharmacy.DataSource = new System.Data.DataTable();
                 this.grdpharmacy.DataBind();
                 CommonFun.RunScript(this, "$(\'#divNoItemFound\').show();", true);
                 CommonFun.RunScript(this, "ShowError(\'Warning\',\'Enter any search criteria\');", false);
                 this.txtSearch.Focus();
                 return;
             }
-            chkStatus = CommonFun.ConvertToDate(this.txtFDate.Text.ToString(), ref dtFromDate, "dd/MM/yyyy");
+            chkStatus = CommonFun.ConvertToDate(this.txtFDate.Text, ref dtFromDate, "dd/MM/yyyy");
             if ((chkStatus == false))
             {
                 this.txtFDate.Text = "";
             }
-            chkStatus = CommonFun.ConvertToDate(this.txtTDate.Text.ToString(), ref dtToDate, "dd/MM/yyyy");
+            chkStatus = CommonFun.ConvertToDate(this.txtTDate.Text, ref dtToDate, "dd/MM/yyyy");
             if (((chkStatus == false) 
                         && ((this.txtSearch.Text.Trim().Length == 0) 
                         && (this.txtDocNo.Value.Trim().Length == 0))))
@@ -718,21 +718,21 @@ public class Pharmacy_PendingRequest : Page
                 this.txtFDate.Text = this.txtTDate.Text;
                 dtFromDate = dtToDate;
             }
-            if (((this.txtFDate.Text.ToString().Trim().Length > 0) 
-                        && (this.txtTDate.Text.ToString().Trim().Length > 0)))
+            if (((this.txtFDate.Text.Trim().Length > 0) 
+                        && (this.txtTDate.Text.Trim().Length > 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE BETWEEN TO_DATE (\'" 
                                 + (dtFromDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + (" 00:00:00\',  \'dd/MM/yyyy hh24:mi:ss\')  And TO_DATE (\'" 
                                 + (dtToDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')  ")))));
             }
-            if (((this.txtFDate.Text.ToString().Trim().Length > 0) 
-                        && (this.txtTDate.Text.ToString().Trim().Length == 0)))
+            if (((this.txtFDate.Text.Trim().Length > 0) 
+                        && (this.txtTDate.Text.Trim().Length == 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE >= TO_DATE (\'" 
                                 + (dtFromDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 00:00:00',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
             }
-            if (((this.txtFDate.Text.ToString().Trim().Length == 0) 
-                        && (this.txtTDate.Text.ToString().Trim().Length > 0)))
+            if (((this.txtFDate.Text.Trim().Length == 0) 
+                        && (this.txtTDate.Text.Trim().Length > 0)))
             {
                 qrystr = (qrystr + (" and  PATDRGREQMST.DRD_DATE <= TO_DATE (\'" 
                                 + (dtToDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " 23:59:59\',  \'dd/MM/yyyy hh24:mi:ss\')   ")));
@@ -891,7 +891,7 @@ public class Pharmacy_PendingRequest : Page
             }
             if ((dt.Rows.Count == 0))
             {
-                this.grdpharmacy.DataSource = ((object)(dt));
+                this.grdpharmacy.DataSource = dt;
                 this.grdpharmacy.DataBind();
                 CommonFun.RunScript(this, "$(\'#divNoItemFound\').show();", true);
             }
