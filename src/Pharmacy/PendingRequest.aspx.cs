@@ -657,7 +657,6 @@ public class Pharmacy_PendingRequest : Page
         System.Data.DataTable Outletdt;
         SettingsBLL Settings;
         HospitalSettingsDto HospitalSettings;
-        HospitalSettings = new HospitalSettingsDto();
         Settings = new SettingsBLL();
         pbLL = new PharmacyBLL();
         dt = new System.Data.DataTable();
@@ -667,7 +666,6 @@ public class Pharmacy_PendingRequest : Page
         DateTime dtFromDate = default(DateTime);
         bool chkStatus;
         string Billpaytype;
-        Outletdt = new System.Data.DataTable();
         System.DateTime dtToDate;
         dtToDate = default(System.DateTime);
         this.grdpharmacy.DataSource = null;
@@ -830,7 +828,6 @@ public class Pharmacy_PendingRequest : Page
                 }
             }
             System.Data.DataTable dt1;
-            dt1 = new System.Data.DataTable();
             string ddl;
             ddl = this.ddlSearch.SelectedValue.Trim();
             if ((ddl == "PatientNo"))
@@ -925,9 +922,7 @@ public class Pharmacy_PendingRequest : Page
         CommonFun = new GenFunction();
         try
         {
-            int iTotalCount;
             System.Text.StringBuilder SB;
-            iTotalCount = 0;
             SB = new System.Text.StringBuilder();
             SB.AppendLine(" <h1 style=\'margin-top: 0px;\'>Summary Information</h1> ");
             SB.AppendLine(" <!-- Summary Values and Notes -->");
@@ -1034,8 +1029,6 @@ public class Pharmacy_PendingRequest : Page
     
     protected void btnClear_ServerClick(object sender, System.EventArgs e)
     {
-        System.Data.DataTable dtDatatableDataSource;
-        dtDatatableDataSource = new System.Data.DataTable();
         this.ddlSearch.ClearSelection();
         this.txtSearch.Text = "";
         this.RbAll.Checked = true;
@@ -1052,7 +1045,7 @@ public class Pharmacy_PendingRequest : Page
         this.ViewState["str"] = "Load";
         this.txtOutlet.Value = "";
         this.hidOutCodeSearch.Value = "";
-        this.grdpharmacy.DataSource = dtDatatableDataSource;
+        this.grdpharmacy.DataSource = new System.Data.DataTable();
         this.grdpharmacy.DataBind();
         this.btnSearch_ServerClick(sender, e);
         this.txtSearch.Focus();
@@ -1077,7 +1070,6 @@ public class Pharmacy_PendingRequest : Page
             if ((e.Row.RowType == System.Web.UI.WebControls.DataControlRowType.DataRow))
             {
                 global::System.Web.UI.WebControls.Label lbl;
-                lbl = new System.Web.UI.WebControls.Label();
                 lbl = ((global::System.Web.UI.WebControls.Label)(e.Row.Cells[10].FindControl("lblBillPayMode")));
                 string paymode;
                 paymode = lbl.Text.Trim();
@@ -1155,7 +1147,6 @@ public class Pharmacy_PendingRequest : Page
         try
         {
             System.Data.DataTable dtRights;
-            dtRights = new System.Data.DataTable();
             MenuBLL oMenuBLL;
             oMenuBLL = new MenuBLL();
             dtRights = oMenuBLL.GetUserMenuData(Convert.ToString(Session["HoCode"]), Convert.ToString(Session["UserCode"]), Convert.ToString(Session["UserName"]), "PB", "S", "");
