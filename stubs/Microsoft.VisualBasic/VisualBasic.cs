@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.VisualBasic: Debian's Mono has no VB runtime, and the NuGet package lacks these members.
-// It holds only the members that the first commit calls, each doing what VB does with the values the page passes.
+// It holds only the members that the page calls, each doing what VB does with the values the page passes.
 using System;
 using System.Globalization;
 
